@@ -8,7 +8,174 @@ namespace CADInterface {
     ///</summary>
     public partial class EVSATIA : global::System.Data.DataSet {
         
+        private TechMasterDataTable tableTechMaster;
+        
+        private OrderMasterDataTable tableOrderMaster;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public EVSATIA() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public TechMasterDataTable TechMaster {
+            get {
+                return this.tableTechMaster;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public OrderMasterDataTable OrderMaster {
+            get {
+                return this.tableOrderMaster;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "EVSATIA";
+            this.tableTechMaster = new TechMasterDataTable();
+            base.Tables.Add(this.tableTechMaster);
+            this.tableOrderMaster = new OrderMasterDataTable();
+            base.Tables.Add(this.tableOrderMaster);
+        }
+        
         public partial class OrderMasterDataTable : global::System.Data.TypedTableBase<OrderMasterRow> {
+            
+            private global::System.Data.DataColumn columnFInterID;
+            
+            private global::System.Data.DataColumn columnFCodeNo;
+            
+            private global::System.Data.DataColumn columnFCorporation;
+            
+            private global::System.Data.DataColumn columnFOrderNum;
+            
+            private global::System.Data.DataColumn columnFClothNO;
+            
+            private global::System.Data.DataColumn columnFPactNum;
+            
+            private global::System.Data.DataColumn columnFDeliveCust;
+            
+            private global::System.Data.DataColumn columnFDeliverAddress;
+            
+            private global::System.Data.DataColumn columnFDeliveDate;
+            
+            private global::System.Data.DataColumn columnFCreateDate;
+            
+            private global::System.Data.DataColumn columnFClothStyle;
+            
+            private global::System.Data.DataColumn columnFNameOfArticle;
+            
+            private global::System.Data.DataColumn columnFThreadCount;
+            
+            private global::System.Data.DataColumn columnFWeaveMachine;
+            
+            private global::System.Data.DataColumn columnFWeight;
+            
+            private global::System.Data.DataColumn columnFVerifyStyle;
+            
+            private global::System.Data.DataColumn columnFLight;
+            
+            private global::System.Data.DataColumn columnFQulity;
+            
+            private global::System.Data.DataColumn columnFFinishedWarpDensity;
+            
+            private global::System.Data.DataColumn columnFFinishedWeftDensity;
+            
+            private global::System.Data.DataColumn columnFFinishedMinBreadth;
+            
+            private global::System.Data.DataColumn columnFFinishedMaxBreadth;
+            
+            private global::System.Data.DataColumn columnFGrayWarpDensity;
+            
+            private global::System.Data.DataColumn columnFGrayWeftDensity;
+            
+            private global::System.Data.DataColumn columnFGrayMinBreadth;
+            
+            private global::System.Data.DataColumn columnFGrayMaxBreadth;
+            
+            private global::System.Data.DataColumn columnFWarpWaterShrinkage;
+            
+            private global::System.Data.DataColumn columnFWeftWaterShrinkage;
+            
+            private global::System.Data.DataColumn columnFSunWard;
+            
+            private global::System.Data.DataColumn columnFBathWard;
+            
+            private global::System.Data.DataColumn columnFDryWard;
+            
+            private global::System.Data.DataColumn columnFSweatWard;
+            
+            private global::System.Data.DataColumn columnFWhiteColor;
+            
+            private global::System.Data.DataColumn columnFOldChange;
+            
+            private global::System.Data.DataColumn columnFDryGrind;
+            
+            private global::System.Data.DataColumn columnFBathGrind;
+            
+            private global::System.Data.DataColumn columnFPHValue;
+            
+            private global::System.Data.DataColumn columnFLightfastness;
+            
+            private global::System.Data.DataColumn columnFSaltValue;
+            
+            private global::System.Data.DataColumn columnFFormaldehyde;
+            
+            private global::System.Data.DataColumn columnFFinishingClaim;
+            
+            private global::System.Data.DataColumn columnFFinishingTech;
+            
+            private global::System.Data.DataColumn columnFVerifyClaim;
+            
+            private global::System.Data.DataColumn columnFPackingClaim;
+            
+            private global::System.Data.DataColumn columnFQulityClaim;
+            
+            private global::System.Data.DataColumn columnFOutClaim;
+            
+            private global::System.Data.DataColumn columnFErrorClaim;
+            
+            private global::System.Data.DataColumn columnFComments;
+            
+            private global::System.Data.DataColumn columnFDesignName;
+            
+            private global::System.Data.DataColumn columnFAssessorName;
+            
+            private global::System.Data.DataColumn columnFLinkManName;
+            
+            private global::System.Data.DataColumn columnFTwoAssessName;
+            
+            private global::System.Data.DataColumn columnFIsAssess;
+            
+            private global::System.Data.DataColumn columnFIsCanAssess;
+            
+            private global::System.Data.DataColumn columnFIsDelete;
+            
+            private global::System.Data.DataColumn columnFIsTwoAssess;
+            
+            private global::System.Data.DataColumn columnFFinishedDate;
+            
+            private global::System.Data.DataColumn columnFAssessDate;
+            
+            private global::System.Data.DataColumn columnFTwoAssessDate;
+            
+            private global::System.Data.DataColumn columnFEditState;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public OrderMasterDataTable() {
+                this.TableName = "OrderMaster";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event OrderMasterRowChangeEventHandler OrderMasterRowChanging;
@@ -402,6 +569,55 @@ namespace CADInterface {
                 this.Rows.Remove(row);
             }
         }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class OrderMasterRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal OrderMasterRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class OrderMasterRowChangeEvent : global::System.EventArgs {
+            
+            private OrderMasterRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public OrderMasterRowChangeEvent(OrderMasterRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public OrderMasterRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void OrderMasterRowChangeEventHandler(object sender, OrderMasterRowChangeEvent e);
     }
 }
 

@@ -256,6 +256,15 @@ namespace CADInterface {
             private global::System.Data.DataColumn columnFSelvageThreadMaterial;
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event TechMasterRowChangeEventHandler TechMasterRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event TechMasterRowChangeEventHandler TechMasterRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event TechMasterRowChangeEventHandler TechMasterRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event TechMasterRowChangeEventHandler TechMasterRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -422,6 +431,15 @@ namespace CADInterface {
                 // the clone is returned, or the column fields of the copy stay null.
                 cln.InitVars();
                 return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public TechMasterDataTable() {
+                this.TableName = "TechMaster";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -149,7 +149,7 @@ namespace WPFExcelReport
                         if (System.IO.File.Exists(fileName))
                         {
                             //*****从excel中获取表名和字段名************
-                            strFileName = fileName.Substring(fileName.LastIndexOf(@"\") + 1);
+                            strFileName = Path.GetFileName(fileName);
                             setExcel = new DataSet();
                             setExcel = exAgent.LoadDataTableDef(fileName, "");
                             string strXmlPath = Path.Combine(ReflectionStudio.Core.PathHelper.ApplicationPath, "Report\\Interface\\" + strFileName.Replace(".xls", ".XML"));
@@ -175,7 +175,7 @@ namespace WPFExcelReport
                     if (fileName.EndsWith("PRODSETUP.xls"))
                     {
                         setExcel = exAgent.LoadDataTableDef(fileName, "");
-                        strFileName = fileName.Substring(fileName.LastIndexOf(@"\") + 1);
+                        strFileName = Path.GetFileName(fileName);
                         string strXmlPath = Path.Combine(ReflectionStudio.Core.PathHelper.ApplicationPath, "Report\\Interface\\" + strFileName.Replace(".xls", ".XML"));
                         if (File.Exists(strXmlPath))
                             File.Delete(strXmlPath);

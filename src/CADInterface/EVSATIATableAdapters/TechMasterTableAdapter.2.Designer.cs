@@ -14,6 +14,72 @@
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     public partial class TechMasterTableAdapter : global::System.ComponentModel.Component {
         
+        private global::Npgsql.NpgsqlDataAdapter _adapter;
+        
+        private global::Npgsql.NpgsqlConnection _connection;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        protected internal global::Npgsql.NpgsqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public global::Npgsql.NpgsqlConnection Connection {
+            get {
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                this.Adapter.InsertCommand.Connection = value;
+                this.Adapter.UpdateCommand.Connection = value;
+            }
+        }
+        
+        /// <summary>
+        /// Builds the insert and update commands from the TechMaster table's columns, in column order:
+        /// the insert takes a parameter for each column; the update takes the new values, then
+        /// @Original_FInterID, then @IsNull_X and @Original_X for each compared column. Long text and
+        /// binary columns (strings without a bounded length) are written but not compared.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitAdapter() {
+            this._adapter = new global::Npgsql.NpgsqlDataAdapter();
+            global::Npgsql.NpgsqlCommand insert = new global::Npgsql.NpgsqlCommand();
+            global::Npgsql.NpgsqlCommand update = new global::Npgsql.NpgsqlCommand();
+            global::System.Collections.Generic.List<string> names = new global::System.Collections.Generic.List<string>();
+            string where = "FInterID = @Original_FInterID";
+            global::System.Collections.Generic.List<string> compared = new global::System.Collections.Generic.List<string>();
+            foreach (global::System.Data.DataColumn column in new global::CADInterface.EVSATIA.TechMasterDataTable().Columns) {
+                names.Add(column.ColumnName);
+                insert.Parameters.Add(new global::Npgsql.NpgsqlParameter("@" + column.ColumnName, null));
+                update.Parameters.Add(new global::Npgsql.NpgsqlParameter("@" + column.ColumnName, null));
+                if (((column.ColumnName != "FInterID") 
+                            && ((column.DataType != typeof(string)) || ((column.MaxLength > 0) && (column.MaxLength < int.MaxValue))))) {
+                    compared.Add(column.ColumnName);
+                    where += " AND ((@IsNull_" + column.ColumnName + " = 1 AND " + column.ColumnName + " IS NULL) OR (" + column.ColumnName + " = @Original_" + column.ColumnName + "))";
+                }
+            }
+            update.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Original_FInterID", null));
+            foreach (string name in compared) {
+                update.Parameters.Add(new global::Npgsql.NpgsqlParameter("@IsNull_" + name, null));
+                update.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Original_" + name, null));
+            }
+            insert.CommandText = "INSERT INTO TechMaster (" + string.Join(", ", names) + ") VALUES (@" + string.Join(", @", names) + ")";
+            update.CommandText = "UPDATE TechMaster SET " + string.Join(", ", names.ConvertAll(name => name + " = @" + name)) + " WHERE " + where;
+            insert.Connection = this._connection;
+            update.Connection = this._connection;
+            this._adapter.InsertCommand = insert;
+            this._adapter.UpdateCommand = update;
+        }
+        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
