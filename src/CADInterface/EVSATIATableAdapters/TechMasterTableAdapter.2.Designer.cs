@@ -64,11 +64,11 @@
                 if (((column.ColumnName != "FInterID") 
                             && ((column.DataType != typeof(string)) || ((column.MaxLength > 0) && (column.MaxLength < int.MaxValue))))) {
                     compared.Add(column.ColumnName);
-                    where += " AND ((@IsNull_" + column.ColumnName + " = 1 AND " + column.ColumnName + " IS NULL) OR (" + column.ColumnName + " = @Original_" + column.ColumnName + "))";
                 }
             }
             update.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Original_FInterID", null));
             foreach (string name in compared) {
+                where += " AND ((@IsNull_" + name + " = 1 AND " + name + " IS NULL) OR (" + name + " = @Original_" + name + "))";
                 update.Parameters.Add(new global::Npgsql.NpgsqlParameter("@IsNull_" + name, null));
                 update.Parameters.Add(new global::Npgsql.NpgsqlParameter("@Original_" + name, null));
             }
