@@ -169,11 +169,16 @@ namespace WPFExcelReport
                     }
                 }
                 // Product setup workbooks are handled in a second pass, after all mapping files.
-                // They reuse the agent from the constructor or from the first pass.
+                // They reuse the agent from the constructor or from the first pass, or else take
+                // one from the first setup workbook.
                 foreach (string fileName in filePaths)
                 {
                     if (fileName.EndsWith("PRODSETUP.xls"))
                     {
+                        if (exAgent == null)
+                        {
+                            exAgent = new ExcelX.ExcelLib.ExcelAgent(fileName);
+                        }
                         setExcel = exAgent.LoadDataTableDef(fileName, "");
                         strFileName = Path.GetFileName(fileName);
                         string strXmlPath = Path.Combine(ReflectionStudio.Core.PathHelper.ApplicationPath, "Report\\Interface\\" + strFileName.Replace(".xls", ".XML"));

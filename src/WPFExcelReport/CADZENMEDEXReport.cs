@@ -131,7 +131,7 @@ namespace WPFExcelReport
                     }
                     IEnumerable<DataRow> queryDetail = from dwWBBST in dtSTANKO.AsEnumerable()
                                                               where dwWBBST["WBBAUFKRS"].ToString() == VKPAUFKRS && dwWBBST["WBBAUFLFD"].ToString() == VKPAUFLFD && dwWBBST["WBBAUFPOS"].ToString() == VKPAUFPOS
-                                                              orderby dwWBBST["WBBURLIEFSCH"].ToString(), dwWBBST["WBBBEM"].ToString().Substring(0, 3), dwWBBST["WBBSTKNR"].ToString()
+                                                              orderby dwWBBST["WBBURLIEFSCH"].ToString(), dwWBBST["WBBBEM"].ToString().PadRight(3).Substring(0, 3), dwWBBST["WBBSTKNR"].ToString()
                                                               select dwWBBST;
                     
                     foreach (DataRow dwWBBST in queryDetail)
@@ -163,7 +163,7 @@ namespace WPFExcelReport
                         if (iPackNr == 0) iPackNr = 1;
                         string strPackNr = dwWBBST["WBBPACKNR"].ToString();
                         //如果可以转为数字，就赋值给PACKNR
-                        if (System.Convert.ToInt32(strPackNr) > 1) iPackNr = System.Convert.ToInt32(strPackNr);
+                        if (int.TryParse(strPackNr, out int iPackValue) && iPackValue > 1) iPackNr = iPackValue;
                         // Known packages are kept as one ";"-joined string of order key plus
                         // package number. Contains is a substring test, so one entry can match
                         // inside a longer one whose text ends the same way.
@@ -314,6 +314,7 @@ namespace WPFExcelReport
             catch (Exception e)
             {
                 Tracer.Error(e.StackTrace, e);
+                throw;
             }
             return retRow;
         }
@@ -534,9 +535,11 @@ namespace WPFExcelReport
             catch (Exception e)
             {
                 Tracer.Error(e.StackTrace, e);
+                exAgent.Close();
+                throw;
             }
-            // An empty name comes back when opening or filling the template fails before FileName
-            // is set.
+            // A failure while opening, filling or saving the template closes the workbook and is
+            // passed on, so no file name comes back and nothing is uploaded.
             return FileName;
 
         }
