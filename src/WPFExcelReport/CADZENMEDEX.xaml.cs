@@ -146,11 +146,10 @@ namespace WPFExcelReport
                         {
                             exAgent = new ExcelX.ExcelLib.ExcelAgent(fileName);
                         }
-                        if (System.IO.File.Exists(fileName))
+                        if (File.Exists(fileName))
                         {
                             //*****从excel中获取表名和字段名************
                             strFileName = Path.GetFileName(fileName);
-                            setExcel = new DataSet();
                             setExcel = exAgent.LoadDataTableDef(fileName, "");
                             string strXmlPath = Path.Combine(ReflectionStudio.Core.PathHelper.ApplicationPath, "Report\\Interface\\" + strFileName.Replace(".xls", ".XML"));
                             // The data set name becomes the XML root element. For example,
