@@ -65,7 +65,6 @@ namespace WPFExcelReport
             try
             {
                 DataTable dtSTANKO = dsSource.Tables["WBBST"];
-                DataSet ds = new DataSet();
                 //----几何参数
                 int Row_Offset = 0;//调节数值偏差量
                 int RowHeader = 10;//表头行数
@@ -88,19 +87,19 @@ namespace WPFExcelReport
                 string VKPAUFPOS = "";
                 // Rows from 1 to 10 belong to the header written by VV06Header; the detail area
                 // starts below them.
-                rowDetail = 10;
-                string canTranRow = "";
-                string DicVBELNPackInfo = "";
+                rowDetail = RowHeader;
+                string strRollKeys = "";
+                string strPackKeys = "";
                 string Unit = "";
-                double nrofpacksa1 = 0;
-                double nrofpacksawew = 0;
+                double grandTotalLG = 0;
+                double grandTotalWEW = 0;
 
 
                 SortedList<string, vvVKPOS> sortVV = new SortedList<string, vvVKPOS>();//有效的销售订单列表
 
                 vvVKPOS pVVKPOS = new vvVKPOS();
 
-                string cstring = "";
+                string strOrderKeys = "";
                 string keyFull = "";
                 IEnumerable<DataRow> queryHeader = from dwVKPOS in dsSource.Tables["VKPOS"].AsEnumerable()
                                                           orderby dwVKPOS["VKPAUFKRS"].ToString(), dwVKPOS["VKPAUFLFD"].ToString(), dwVKPOS["VKPAUFPOS"].ToString()
@@ -120,13 +119,13 @@ namespace WPFExcelReport
                     // Order lines are keyed by the joined KRS+LFD+POS text. A repeated line is
                     // skipped before its rolls are read, and sortVV.Add would throw on a duplicate
                     // key.
-                    if (cstring.Contains(keyFull + ";"))
+                    if (strOrderKeys.Contains(keyFull + ";"))
                     {//如果存在
                         continue;
                     }
                     else
                     {
-                        cstring += keyFull + ";";
+                        strOrderKeys += keyFull + ";";
                         sortVV.Add(keyFull, pVVKPOS);
                     }
                     IEnumerable<DataRow> queryDetail = from dwWBBST in dtSTANKO.AsEnumerable()
@@ -139,11 +138,11 @@ namespace WPFExcelReport
                         string strkey = dwWBBST["WBBSTKNR"].ToString();
                         // A roll number seen once is skipped across every order line, not only
                         // this one, so a roll can be listed at most once in the whole note.
-                        if (canTranRow.Contains(strkey + ";"))
+                        if (strRollKeys.Contains(strkey + ";"))
                         {//如果存在件号
                             continue;
                         }
-                        canTranRow += strkey + ";";
+                        strRollKeys += strkey + ";";
 
                         int iPackNr = 0;
                         try
@@ -167,7 +166,7 @@ namespace WPFExcelReport
                         // Known packages are kept as one ";"-joined string of order key plus
                         // package number. Contains is a substring test, so one entry can match
                         // inside a longer one whose text ends the same way.
-                        if (!DicVBELNPackInfo.Contains(keyFull + ";" + iPackNr + ";"))
+                        if (!strPackKeys.Contains(keyFull + ";" + iPackNr + ";"))
                         {//如果未存在包装号
                             //添加键
                             pvvPACK = new vvPACK();
@@ -178,7 +177,7 @@ namespace WPFExcelReport
                             pvvPACK.WBBSTnr = new SortedList<string, DataRow>();
                             pvvPACK.WBBSTnr.Add(strkey, dwWBBST);
                             pVVKPOS.listVVPACK.Add(pvvPACK.PackNr, pvvPACK);
-                            DicVBELNPackInfo += keyFull + ";" + iPackNr + ";";
+                            strPackKeys += keyFull + ";" + iPackNr + ";";
                         }
                         else
                         {//如果存在包装号
@@ -199,8 +198,8 @@ namespace WPFExcelReport
 
 
 
-                rowDetail = 10;//打印区开始
-                int rowHeaderDetail = 10;//表头区
+                rowDetail = RowHeader;//打印区开始
+                int rowHeaderDetail = RowHeader;//表头区
                 // 1.0936... is yards per metre. Lengths are converted only when the unit text has
                 // no "M". Example: 100000 in WBBSSTKLG is 100 m, which becomes 109 after rounding.
                 double Factor = 1.0936132983377078;//如果不是米的单位
@@ -229,7 +228,7 @@ namespace WPFExcelReport
                     exAgent.SetCellValue(rowHeaderDetail + 1, 2, VKPAUFKRS + "-" + VKPAUFLFD + "-" + VKPAUFPOS);
                     exAgent.SetCellValue(rowHeaderDetail + 1, 7, dwVKPOS["VKPART"].ToString());
                     exAgent.SetCellValue(rowHeaderDetail + 1, 10, dwVKPOS["VKPFARBE"].ToString());
-                    exAgent.SetCellValue(rowHeaderDetail + 1 + 1, 2, "贵司品种/色号:" + dwVKPOS["VKPKDARTNR"].ToString() + "/"
+                    exAgent.SetCellValue(rowHeaderDetail + 2, 2, "贵司品种/色号:" + dwVKPOS["VKPKDARTNR"].ToString() + "/"
                        + dwVKPOS["VKPKDFARBNR"].ToString());
                     Unit = dwVKPOS["VKPMEEH"].ToString();
                     if (Unit.Contains("M")) Factor = 1;
@@ -260,8 +259,8 @@ namespace WPFExcelReport
                             fWEW = System.Math.Round(0.001 * System.Convert.ToDouble(dwWBBST["WBBIGEW"].ToString()), 1);
                             packLG += fLG;
                             packWEW += fWEW;
-                            nrofpacksa1 += fLG;
-                            nrofpacksawew += fWEW;
+                            grandTotalLG += fLG;
+                            grandTotalWEW += fWEW;
                             rowDetail += 1;
                             exAgent.SetCellValue(rowDetail, 13, dwWBBST["WBBSTKNR"].ToString());
                             // The leading apostrophe makes Excel store the value as text, exactly
@@ -300,8 +299,8 @@ namespace WPFExcelReport
                 exAgent.SetCellValue(rowDetail + 2, 15, "'" + NumOfStanko + "匹");
                 // The overall unit is the unit of the last line written. The totals add lines
                 // together without checking that they share a unit.
-                exAgent.SetCellValue(rowDetail + 2, 18, "'" + nrofpacksa1 + Unit.Trim());
-                exAgent.SetCellValue(rowDetail + 2, 23, "'" + nrofpacksawew + "kg");
+                exAgent.SetCellValue(rowDetail + 2, 18, "'" + grandTotalLG + Unit.Trim());
+                exAgent.SetCellValue(rowDetail + 2, 23, "'" + grandTotalWEW + "kg");
                 exAgent.ShowRows(rowDetail + 2, 1, rowDetail + 2, 1);
 
                 string strFirmaFooter = "制单：                      审单:\t                        发货:                      核对:\t                     司机:                   收货:                     ";
@@ -325,15 +324,13 @@ namespace WPFExcelReport
             {
                 int xRow = 7;
 
-                DataTable dtKunden = dsSource.Tables["VVLIEF"];
+                DataTable dtVVLIEF = dsSource.Tables["VVLIEF"];
                 DataTable dtAdress = dsSource.Tables["KUNDADR"];
-                DataTable dtKundstamm = dsSource.Tables["KDSTAMM"];
                 DataTable dtVKKOPF = dsSource.Tables["VKKOPF"];
-                DataTable dtVKPOS = dsSource.Tables["VKPOS"];
                 DataTable dtKDANSP = dsSource.Tables["KDANSP"];
                 // Only the first delivery row is used. An empty VVLIEF table throws, which is
                 // caught and logged, and the header is left blank.
-                DataRow dwVVLIEF = dtKunden.Rows[0];
+                DataRow dwVVLIEF = dtVVLIEF.Rows[0];
 
                 string strAdress = "";
                 string KUNDNR = dwVVLIEF["VVKUNDNRE"].ToString();
@@ -342,7 +339,6 @@ namespace WPFExcelReport
                 string cKUNDNR = System.Convert.ToInt64(KUNDNR).ToString().Trim();
                 string strTel = "";
                 //显示公司名称 和 地址和电话
-                xRow = 7;
                 strAdress += "客户编号:" + cKUNDNR.Trim();
                 IEnumerable<DataRow> query = from dwKUNDDADR in dtAdress.AsEnumerable()
                                              where dwKUNDDADR["KDAKUNDNR"].ToString() == KUNDNR && dwKUNDDADR["KDAADRSL"].ToString() == dwVVLIEF["VVADRSLL"].ToString()
@@ -496,14 +492,12 @@ namespace WPFExcelReport
         private string CreateFile(string orderno)
         {
             string FileName = "";
-            string path = "";
             string CreateFileName = "VV06";
 
             string strExcel = Path.Combine(PathHelper.ApplicationPath, "Report\\DST\\DSTStandard.xls");
             try
             {
                 string CrateExcelType = "office2003";
-                path = orderno;
                 exAgent.Open(strExcel);
                 exAgent.Company = strCompany;
                 exAgent.strExcelFile = strExcelFile;
@@ -528,7 +522,6 @@ namespace WPFExcelReport
                 exAgent.DeleteWorkSheet("Sheet3");
 
                 exAgent.SetCurrentSheet(1);
-                string keyFile = exAgent.FileName;
                 exAgent.Save("");
                 exAgent.Close();
             }
@@ -630,20 +623,15 @@ namespace WPFExcelReport
                     ftpClient.RemoveFile(filename);
                 }
 
-                string destFileName = filename;
-
                 outFile = CreateFile(excelFile);
-                localDir = outFile;
-                if (ftpClient.FileExists(destFileName))
+                if (ftpClient.FileExists(filename))
                 {
-                    ftpClient.RemoveFile(destFileName);
+                    ftpClient.RemoveFile(filename);
                 }
-                ftpClient.PutFile(outFile, destFileName);
-                localDir = "C:\\Windows\\Temp\\" + excelFile;
+                ftpClient.PutFile(outFile, filename);
                 ftpClient.GetFile(filename, localDir, false);
                 if (fileType == "OpenExcel" || fileType == "EXCEL")
                 {
-                    localDir = "C:\\Windows\\Temp\\" + excelFile;
                     if (File.Exists(localDir))
                     {
                         File.Delete(localDir);
@@ -676,11 +664,9 @@ namespace WPFExcelReport
             try
             {
                 strExcelFile = "DST\\DSTStandard.xls";
-                DataRow dwVKPOS = dsSource.Tables["VKPOS"].Rows[0];
                 string VKPAUFKRS = dsSource.Tables["VKPOS"].Rows[0]["VKPAUFKRS"].ToString().Trim();
                 string VKPAUFLFD = dsSource.Tables["VKPOS"].Rows[0]["VKPAUFLFD"].ToString().Trim();
-                long lVKPAUFLFD = 0;
-                lVKPAUFLFD = System.Convert.ToInt64(VKPAUFLFD);
+                long lVKPAUFLFD = System.Convert.ToInt64(VKPAUFLFD);
                 // Leading zeros are dropped from the running number to form the workbook name. The
                 // FTP file name below uses the unconverted text instead.
                 string orderNumer = VKPAUFKRS.Trim() + lVKPAUFLFD.ToString();
